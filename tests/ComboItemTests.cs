@@ -1,4 +1,3 @@
-using WPFCommonControls;
 using Xunit;
 
 namespace WPFCommonControls.Tests
